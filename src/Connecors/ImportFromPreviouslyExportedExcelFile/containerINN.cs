@@ -28,5 +28,12 @@ namespace RENBERIO.LannoZo.Client.Connecors.ImportFromPreviouslyExportedExcelFil
 			// before the base lookup reads it.
 			return Core.containsINN(inn, lastDate);
 		}
+
+		public static new bool containsINNKPP(string inn, string kpp)
+		{
+			// Calling through this class runs its static constructor first, so the list is filled
+			// before the base lookup reads it.
+			return Core.containsINNKPP(inn, kpp);
+		}
 	}
 }
